@@ -24,6 +24,7 @@ namespace fenreto
         public GameLogic(RecvLocalPlayer pRecvLocalPlayer, RecvMessage pRecvMessage, AddlistViewPlayerList pAddlistViewPlayerList, Log log, string plat, string sid, string user, string pass) : base(pRecvLocalPlayer, pRecvMessage, pAddlistViewPlayerList, log, plat, sid, user, pass)
         {
             pShowPic = new ShowPic(showPic);
+            msgUtil = new fenretoMsgUtil();
             GameGlobal.Ins.pLog = log;
             GameGlobal.Ins.pAddlistViewPlayerList = pAddlistViewPlayerList;
             GameGlobal.Ins.pRecvLocalPlayer = pRecvLocalPlayer;
@@ -210,7 +211,11 @@ namespace fenreto
 
         public bool SendChatMessage(uint channelId, string channelNameById, string msg)
         {
-            return false;
+            if (System.String.IsNullOrEmpty(msg) || GameGlobal.Ins.mLogicNet == null)
+            {
+                return false;
+            }
+            return GameGlobal.Ins.mLogicNet.SendChat((int)channelId, msg);
         }
         /// <summary>
         /// Returns null when url is null or has no '?'. Only items that split into exactly two
