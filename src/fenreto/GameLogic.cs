@@ -47,8 +47,9 @@ namespace fenreto
             RestSharp.RestRequest req = new RestSharp.RestRequest(string.Format("dir/serverlist?channelId={0}&{1}", "id_50", GameTools.GetStampTime10()), Method.GET, DataFormat.Xml);
             req.AddHeader("X-Unity-Version", "2017.4.31f1");
             // The body is JSON whose "server" field holds another JSON string, so it is parsed
-            // twice. The result is an object keyed by server number.
-            return JsonConvert.DeserializeObject<dynamic>((JsonConvert.DeserializeObject<dynamic>(client.Execute(req).Content)).server.Value);
+            // twice. The result is an object keyed by server number, or null when the request fails
+            // or the body is empty.
+            return JsonConvert.DeserializeObject<dynamic>((JsonConvert.DeserializeObject<dynamic>(client.Execute(req).Content))?.server.Value ?? "");
         }
         public override bool Run()
         {
@@ -61,6 +62,7 @@ namespace fenreto
             }
             // The first server whose name contains the entered text is taken, so a short entry can
             // match an earlier server.
+            GameGlobal.Ins.mSelectSvr = null;
             foreach (var item in list)
             {
                 if (item.Value.server_name.Value.Contains(GameGlobal.Ins.mSvrName))
@@ -127,7 +129,7 @@ namespace fenreto
             GameGlobal.Ins.mLoginNet = new LoginNet();
             // The list gives the port as a string.
             GameGlobal.Ins.mLoginNet.Connect(GameGlobal.Ins.mSelectSvr.ip.Value, int.Parse(GameGlobal.Ins.mSelectSvr.port.Value));
-            return true;
+            return GameGlobal.Ins.mLoginInfo != null;
         }
 
         public override void sendGuildCmd(GuildCmd type, object cmdContent)
@@ -190,14 +192,13 @@ namespace fenreto
         {
             try
             {
-                // Empty messages are rejected. If mLogicNet is null, nothing is sent but true is
-                // still returned.
+                // Empty messages are rejected. If mLogicNet is null, nothing is sent and false is
+                // returned.
                 if (System.String.IsNullOrEmpty(playerMsg.msg))
                 {
                     return false;
                 }
-                GameGlobal.Ins.mLogicNet?.SendPChat(playerMsg.msg, playerMsg.player.id);
-                return true;
+                return GameGlobal.Ins.mLogicNet?.SendPChat(playerMsg.msg, playerMsg.player.id) == true;
             }
             catch
             {
